@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DataSetConnect
+{
+    public partial class App : Application
+    {
+    }
+}
